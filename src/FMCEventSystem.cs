@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class FMCEventSystem : MonoBehaviour {
+    void Start() {
+        
+    }
+
+    void Update() {
+        
+    }
+}
