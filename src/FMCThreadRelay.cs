@@ -96,8 +96,9 @@ public class FMCThreadRelay : MonoBehaviour
     {
         if (_thread == null) return;
 
-        // Adding the same Thread twice throws, because it is a dictionary key.
-        _enlistedThreads.Add(_thread, _finishAction);
+        // Adding the same Thread twice throws, because it is a dictionary key. Locked, as the monitor
+        // thread reads the dictionary.
+        lock (_enlistedThreads) _enlistedThreads.Add(_thread, _finishAction);
         
         // Throws if _finishAction is null, after the thread is already enlisted.
         Debug.Log("Enlisted thread " + _thread.Name + " with the finishing action: " + _finishAction.ToString() + "()");
@@ -121,11 +122,11 @@ public class FMCThreadRelay : MonoBehaviour
             Dictionary<Thread, Action> _enlistedThreadsCopy = new Dictionary<Thread, System.Action>();
             List<KeyValuePair<Thread, Action>> _threadsToBeRemoved = new List<KeyValuePair<Thread, Action>>();
 
-            // Copy the dict
+            // Copy the dict under the lock, so the loop works on a copy while other callers keep
+            // adding.
+            lock (_enlistedThreads)
             foreach (KeyValuePair<Thread, Action> entry in _enlistedThreads)
             {
-                // The loop works on a copy so entries can be removed afterwards while other
-                // callers keep adding.
                 _enlistedThreadsCopy.Add(entry.Key, entry.Value);
             }
 
@@ -139,7 +140,7 @@ public class FMCThreadRelay : MonoBehaviour
                     // Thread has finished. 
                     case ThreadState.Stopped:
                         // Queue the action bound to this thread to run on the main thread
-                        _pendingActions_mainThread.Add(_finishAction);
+                        lock (_pendingActions_mainThread) _pendingActions_mainThread.Add(_finishAction);
                         _threadsToBeRemoved.Add(entry);
                         
                         // Log the thread as removed from the dictionary.
@@ -162,6 +163,7 @@ public class FMCThreadRelay : MonoBehaviour
                 }
             }
 
+            lock (_enlistedThreads)
             foreach (KeyValuePair<Thread, Action> entry in _threadsToBeRemoved)
             {
                 bool success = _enlistedThreads.ContainsKey(entry.Key);
@@ -192,6 +194,7 @@ public class FMCThreadRelay : MonoBehaviour
         if (_pendingActions_mainThread.Count == 0) return;
 
         // A null action at the head is never removed, so the actions behind it never run.
+        lock (_pendingActions_mainThread)
         if (_pendingActions_mainThread[0] != null)
         {
             Action _action = _pendingActions_mainThread[0];

@@ -13,7 +13,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// managed code stripping from removing them, since nothing in the shown code calls them.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// All operands in these stubs are declared as Object, so every ==, != and bool conversion

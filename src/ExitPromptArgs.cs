@@ -1,0 +1,6 @@
+/// <summary>
+/// The arguments handed to the exit prompt.
+/// </summary>
+public class ExitPromptArgs
+{
+}

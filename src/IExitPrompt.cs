@@ -1,0 +1,7 @@
+public interface IExitPrompt
+{
+    /// <summary>
+    /// Toggles the exit-prompt screen.
+    /// </summary>
+    public void PromptExitOrClose(ExitPromptArgs args);
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Something that sends database queries and takes their results.
+/// </summary>
+public interface IFMCQuerier
+{
+    public void OnFMCDataInputQuerySuccess(FMCQueryResult result);
+}

@@ -1,0 +1,13 @@
+// Stand-in for the Unity engine, written for this project: a component that can be switched off.
+namespace UnityEngine
+{
+    public class Behaviour : Component
+    {
+        public bool enabled = true;
+
+        internal override string Describe()
+        {
+            return enabled ? null : GetType().Name + " disabled";
+        }
+    }
+}

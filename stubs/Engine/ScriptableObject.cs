@@ -1,0 +1,11 @@
+// Stand-in for the Unity engine, written for this project: a data asset.
+namespace UnityEngine
+{
+    public class ScriptableObject : Object
+    {
+        public static T CreateInstance<T>() where T : ScriptableObject, new()
+        {
+            return new T();
+        }
+    }
+}
