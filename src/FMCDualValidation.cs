@@ -120,8 +120,7 @@ public class FMCDualValidation : MonoBehaviour, IFMCDataValidator {
     }
 
     /// <summary>
-    /// Only null counts as empty here, while Awake fills slots with "", so a fresh cache writes to
-    /// the next slot; awaitedInputIndex + 1 must stay inside the array.
+    /// Only null counts as empty here; awaitedInputIndex + 1 must stay inside the array.
     /// </summary>
     public void CacheInput(string x) {
         if (DualInputsFilled()) {
@@ -161,11 +160,8 @@ public class FMCDualValidation : MonoBehaviour, IFMCDataValidator {
     public void Awake() {
         Instance = this;
         // The cache is sized from the serialized maxInputCount, replacing any inspector content,
-        // and starts as empty strings rather than null.
+        // and starts with every slot null, as the other members take null as empty.
         awaitedInputs = new string[maxInputCount];
-        for (int i = 0; i < maxInputCount; i++) {
-            awaitedInputs[i] = "";
-        }
     }
 
     private void Start() {
@@ -244,8 +240,7 @@ public class FMCDualValidation : MonoBehaviour, IFMCDataValidator {
                 if (awaitedInputIndex > maxInputCount-1) {
                     awaitedInputIndex = 0;
                 }
-                // Empty slots hold "", not null, so this test also passes before the last slot is
-                // written.
+                // The cache is full once the last slot is written.
                 if ((awaitedInputs[maxInputCount - 1] != null)) {
                     string _processList = $"Input cache full ({awaitedInputs.Length}).";
                     for (int j = 0; j <= maxInputCount - 1; j++) {
@@ -259,7 +254,7 @@ public class FMCDualValidation : MonoBehaviour, IFMCDataValidator {
                     };
 
                     this.ConfirmInputToFlightplan(_confirmedInfo);
-                    // The fresh array holds nulls, not the "" set in Awake.
+                    // The fresh array holds nulls, as Awake leaves it.
                     awaitedInputs = new string[maxInputCount];
                 }
 
