@@ -9,8 +9,8 @@ public class FMCCameraFocus : MonoBehaviour
     [SerializeField] private float focus_fov = 40f;
     [SerializeField] private float focus_ortho = 1f;
     /// <summary>
-    /// With both values at 999, focus_last_time is never updated here, so a temporary focus only
-    /// times out after Time.time passes 1998 seconds.
+    /// focus_last_time is set when a focus starts, so a temporary focus ends focus_duration seconds
+    /// after it began.
     /// </summary>
     [SerializeField] private float focus_last_time = 999f;
     [SerializeField] private float focus_duration = 999f;
@@ -93,6 +93,7 @@ public class FMCCameraFocus : MonoBehaviour
 
             if (GetFMCFocused())
             {
+                focus_last_time = Time.time;
                 // The offset is taken from the current camera position, while FMCCameraController
                 // adds it to its own start position, so the two match only if the camera is at
                 // rest.

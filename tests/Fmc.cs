@@ -52,6 +52,14 @@ public static class Fmc
         return Get<TextMeshProUGUI>(name).text;
     }
 
+    /// <summary>
+    /// A serialized field of a component, as the inspector shows it.
+    /// </summary>
+    public static T Field<T>(object component, string name)
+    {
+        return (T)component.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(component);
+    }
+
     public static FlightplanProfile Plan
     {
         get { return GlobalFlightData.Instance._flightplanProfile; }
