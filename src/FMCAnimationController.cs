@@ -42,11 +42,8 @@ public class FMCAnimationController : MonoBehaviour
         _animator.SetBool(_param, val);
     }
 
-    /// <summary>
-    /// Always returns Use, whatever the value of FMCAnimState.
-    /// </summary>
     public static FMCAnimationState GetFMCAnimationState()
     {
-        return FMCAnimationState.Use;
+        return FMCAnimState;
     }
 }

@@ -31,9 +31,21 @@ public class GlobalFlightData : MonoBehaviour
         FPSheetUIText.text = GetFlightPlanSheetString();
     }
 
+    /// <summary>
+    /// The flight plan profile and the fields beside it, a line each.
+    /// </summary>
     public string GetFlightPlanSheetString()
     {
-        // Always empty, so UpdateFPSheetUI clears the sheet text.
-        return "";
+        FlightplanProfile _fp = _flightplanProfile;
+        return "ACFT: " + _fp._aircraftProfile._aircraftType
+            + "\nFLT NBR: " + _fp._flightNumber
+            + "\nDEP: " + _fp._departureAirport
+            + "\nARR: " + _fp._arrivalAirport
+            + "\nALTN: " + _fp._alternateAirport
+            + "\nDEP RWY: " + _fp._departureRunway
+            + "\nCO RTE: " + _fp.GetCoRouteID()
+            + "\nCI: " + _COST_INDEX
+            + "\nFOB: " + _FOB
+            + "\nDIST: " + _flightStraightLineDistance;
     }
 }
