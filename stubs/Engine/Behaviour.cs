@@ -4,10 +4,5 @@ namespace UnityEngine
     public class Behaviour : Component
     {
         public bool enabled = true;
-
-        internal override string Describe()
-        {
-            return enabled ? null : GetType().Name + " disabled";
-        }
     }
 }

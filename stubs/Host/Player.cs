@@ -25,7 +25,7 @@ namespace UnityStandIn
             _objects.Add(go);
         }
 
-        public static IEnumerable<GameObject> LiveObjects()
+        internal static IEnumerable<GameObject> LiveObjects()
         {
             return _objects.Where(go => go != null).ToList();
         }

@@ -9,7 +9,7 @@ namespace TMPro
 
         internal override string Describe()
         {
-            return "text \"" + text?.Replace("\n", " | ") + "\"" + (enabled ? "" : " (disabled)");
+            return "text \"" + text?.Replace("\n", " | ") + "\"";
         }
     }
 }
