@@ -8,7 +8,7 @@ namespace UnityEngine
     {
         internal bool _destroyed;
 
-        public virtual string name { get; set; }
+        public string name { get; set; }
 
         private static bool IsNull(Object o)
         {

@@ -87,7 +87,7 @@ namespace UnityStandIn
             foreach (GameObject go in LiveObjects())
             {
                 string[] parts = go._components.Select(c => c.Describe()).Where(s => s != null).ToArray();
-                if (parts.Length > 0) sb.Append(go.name).Append(go.activeSelf ? "" : " (inactive)").Append(": ").AppendLine(string.Join("; ", parts));
+                if (parts.Length > 0) sb.Append(go.name).Append(": ").AppendLine(string.Join("; ", parts));
             }
             return sb.Append("Cursor.visible: ").Append(Cursor.visible).AppendLine().ToString();
         }
