@@ -224,11 +224,6 @@ public class FMCDataWriter : MonoBehaviour, IFMCQuerier {
             case FMCLRButton.FmcFunc.Set_Runway: {
                     var _result = FMCScreenRenderer.Instance.GetKeypadText();
                     Debug.Log("Runway verification request sent for: " + _result);
-                    // This sends the same request twice, so a success reply can arrive and be
-                    // applied twice.
-                    AirportsDB.Instance.VerifyData(new FMCQueryRequest(FMCFlightplan.instance, FMCQuerySettings.GetDepRunwayVerifySettings(FMCLRButton.FmcFunc.Set_Runway), new string[] {
-                        _result
-                    }));
                     FMCQueryRequest _request = new FMCQueryRequest(_, FMCQuerySettings.GetDepRunwayVerifySettings(FMCLRButton.FmcFunc.Set_Runway), new string[] { _result }); 
                     AirportsDB.Instance.VerifyData(_request); }
                 break;

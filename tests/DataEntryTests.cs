@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Text.RegularExpressions;
 using Xunit;
 
 public class DataEntryTests
@@ -82,9 +83,11 @@ public class DataEntryTests
         Assert.Equal("27L", Fmc.Plan._departureRunway);
         Assert.Equal("27L", Fmc.Text("Line RWY"));
         Assert.Equal("", Fmc.Text("Keypad"));
+        Assert.Single(Regex.Matches(Fmc.Output.ToString(), "Set departure runway to: 27L"));
 
         Fmc.Run("type 22R", "click LSK RWY");
         Assert.Equal("NOT IN DATABASE.", Fmc.Text("Keypad"));
+        Assert.Single(Regex.Matches(Fmc.Output.ToString(), "Query failed"));
         Assert.Equal("27L", Fmc.Plan._departureRunway);
     }
 

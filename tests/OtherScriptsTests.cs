@@ -110,6 +110,6 @@ public class OtherScriptsTests
     [Fact]
     public void CleanStringTrimsAndDropsZeroWidthSpaces()
     {
-        Assert.Equal("EGLL KJFK", StringCleanUtility.CleanString("  EG\u200BLL KJFK\u200B "));
+        Assert.Equal("EGLL KJFK", StringCleanUtility.CleanString("\u200B  EG\u200BLL KJFK \u200B"));
     }
 }
