@@ -45,10 +45,13 @@ public class FMCDataWriter : MonoBehaviour, IFMCQuerier {
                 break;
             case FMCLRButton.FmcFunc.Set_CostIndex:
                 {
-                    // Takes the first Int fragment; int.Parse throws on empty, non-numeric or
-                    // out-of-range text, so the processor must already have matched the Int type.
+                    // Takes the first Int fragment; non-numeric or out-of-range text is an invalid
+                    // entry.
                     var _parse = _input.GetGroupByDataType(FMCInputProcessor.FMCDataType.Int).processedInputs[0]._inputString;
-                    var _result = int.Parse(_parse);
+                    if (!int.TryParse(_parse, out int _result)) {
+                        FMCScreenRenderer.Instance.ThrowFMCError("INVALID ENTRY.");
+                        break;
+                    }
                     GlobalFlightData.Instance._COST_INDEX = _result;
 
                     // The line shows the parsed value, so "007" displays as "7".
@@ -92,8 +95,8 @@ public class FMCDataWriter : MonoBehaviour, IFMCQuerier {
                 break;
             case FMCLRButton.FmcFunc.Set_CoRoute:
                 {
-                    // Expects at least two strings, departure then arrival ICAO; fewer throws
-                    // IndexOutOfRangeException.
+                    // Expects two strings, departure then arrival ICAO; with fewer the co-route is
+                    // invalid.
                     string[] _incomingContent = _input.fMCProcessedinputGroups[0].GetAllStringsFromAllFragments();
                     FMCQuerySettings qr = new FMCQuerySettings(
                         FMCLRButton.FmcFunc.Set_CoRoute,
@@ -116,7 +119,7 @@ public class FMCDataWriter : MonoBehaviour, IFMCQuerier {
                     // Exact, case-sensitive match against the airports already in the flight plan;
                     // unset airports are null and never match.
                     departOK = (depart == _incomingContent[0]);
-                    arriveOK = (arrive == _incomingContent[1]);
+                    arriveOK = (_incomingContent.Length > 1 && arrive == _incomingContent[1]);
                     departANDarriveOK = (departOK && arriveOK);
 
                     if (departANDarriveOK) {

@@ -69,7 +69,12 @@ public class FMCFlightplan : MonoBehaviour, IFMCQuerier
         if (_ == FMCLRButton.FmcFunc.Set_Departure_Arrival) {
             if (__ == FMCQuerySettings.QueryType.Airport) {
                 AirportJSON[] results = result._JSdataset as AirportJSON[];
-                // Needs at least two results in request order, departure first and then arrival.
+                // Needs at least two results in request order, departure first and then arrival;
+                // with fewer the entry fails as an unknown airport does.
+                if (results.Length < 2) {
+                    OnFMCDataInputFail(result._requestForThisResult);
+                    return;
+                }
                 GlobalFlightData.Instance._flightplanProfile._departureAirport = results[0].ident;
                 GlobalFlightData.Instance._flightplanProfile._arrivalAirport = results[1].ident;
                 Debug.Log("DEPARTURE --> " + GlobalFlightData.Instance._flightplanProfile._departureAirport + " ARRIVAL --> " + GlobalFlightData.Instance._flightplanProfile._arrivalAirport);

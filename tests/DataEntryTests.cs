@@ -39,6 +39,10 @@ public class DataEntryTests
         Assert.Equal("NOT IN DATABASE.", Fmc.Text("Keypad"));
         Assert.Equal("EGLL", Fmc.Plan._departureAirport);
         Assert.Equal("EGLL/KJFK/EGKK", Fmc.Text("Line FROM/TO"));
+
+        Fmc.Run("click Key CLR", "type EGKK", "click LSK FROM/TO");
+        Assert.Equal("NOT IN DATABASE.", Fmc.Text("Keypad"));
+        Assert.Equal(("EGLL", "KJFK"), (Fmc.Plan._departureAirport, Fmc.Plan._arrivalAirport));
     }
 
     [Fact]
@@ -50,6 +54,10 @@ public class DataEntryTests
         Assert.Equal(7, GlobalFlightData.Instance._COST_INDEX);
         Assert.Equal("7", Fmc.Text("Line COST INDEX"));
         Assert.Equal("", Fmc.Text("Keypad"));
+
+        Fmc.Run("type AB", "click LSK COST INDEX");
+        Assert.Equal("INVALID ENTRY.", Fmc.Text("Keypad"));
+        Assert.Equal(7, GlobalFlightData.Instance._COST_INDEX);
     }
 
     [Fact]
@@ -73,6 +81,9 @@ public class DataEntryTests
         Fmc.Run("click Key CLR", "type EGLLKJFK", "click LSK CO RTE");
         Assert.Equal("EGLLKJFK", Fmc.Plan.GetCoRouteID());
         Assert.Equal("EGLLKJFK", Fmc.Text("Line CO RTE"));
+
+        Fmc.Run("type EGLL", "click LSK CO RTE");
+        Assert.Equal("INVALID CO ROUTE.", Fmc.Text("Keypad"));
     }
 
     [Fact]
