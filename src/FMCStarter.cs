@@ -39,6 +39,7 @@ public class FMCStarter : MonoBehaviour
     private static bool initiatedStartup = false;
     private bool _airportscached = false;
     private bool _runwaysCached = false;
+    private bool _poweredOff = false;
 
     /// <summary>
     /// Change the state of FMC, between Ready, and Cold and Dark.
@@ -97,8 +98,8 @@ public class FMCStarter : MonoBehaviour
     private void Update()
     {
         // While cold and dark this is checked every frame, so the FMC switches to Running on the
-        // first frame after both caches finish, in either order.
-        if (state == StarterState.ColdAndDark)
+        // first frame after both caches finish, in either order, unless it was powered off.
+        if (state == StarterState.ColdAndDark && !_poweredOff)
             SkipLaunchScreen(CheckCachingComplete());
 
         // Runs after SkipLaunchScreen, so the "Starting FMC..." text set there never stays visible
@@ -180,6 +181,7 @@ public class FMCStarter : MonoBehaviour
         // As in Update, the "Shutting down" text is replaced by _loadingString on the next frame.
         SetCanvasState(StarterState.ColdAndDark);
         loadingText.text = "Shutting down FMC...";
+        _poweredOff = true;
         SetFMCState(StarterState.ColdAndDark);
     }
 

@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using UnityEngine;
 using UnityStandIn;
@@ -30,6 +31,11 @@ public class StartupTests
             Assert.Null(Fmc.Get<Starter>("Managers"));
             Assert.NotNull(Fmc.Get<InputManager>("Managers"));
             Assert.NotNull(Fmc.Get<UICanvasManager>("Managers"));
+
+            typeof(FMCStarter).GetMethod("PowerOffFMC", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Fmc.Get<FMCStarter>("FMC Starter"), null);
+            Player.Frame();
+            Assert.False(FMCStarter.GetFMCReady());
+            Assert.True(Fmc.Get<Canvas>("Splash Canvas").enabled);
         }
         finally
         {
