@@ -6,6 +6,7 @@ public class FMCCameraController : MonoBehaviour
     // For undoing the camera focus
     [SerializeField] private float pos_lerp_speed = 10f;
     protected float start_fov = 70f;
+    protected bool start_orthographic;
 
     // Otho focus settings
     protected float start_ortho = 3f;
@@ -36,6 +37,7 @@ public class FMCCameraController : MonoBehaviour
         start_pos = transform.position;
         start_ortho = Camera.main.orthographicSize;
         start_fov = Camera.main.fieldOfView;
+        start_orthographic = Camera.main.orthographic;
 
         FMCCameraFocus.OnFMCFocused += OnFMCFocus;
         FMCCameraFocus.OnFMCFocusReset += ResetFocusPos;
@@ -71,10 +73,11 @@ public class FMCCameraController : MonoBehaviour
         }
     }
     /// <summary>
-    /// Moves back to the position and lens values recorded in Start.
+    /// Moves back to the position, projection and lens values recorded in Start.
     /// </summary>
     protected virtual void ResetFocusPos()
     {
+        m_Camera.orthographic = start_orthographic;
         focus_offset = Vector3.zero;
         focus_fov = start_fov;
         focus_ortho = start_ortho;

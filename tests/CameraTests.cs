@@ -17,6 +17,7 @@ public class CameraTests
 
         Fmc.Run("key F", "frames 10");
         Assert.False(FMCCameraFocus.GetFMCFocused());
+        Assert.False(camera.orthographic);
         Assert.InRange(camera.transform.position.z, -2.5f, focusedZ - 1f);
     }
 
