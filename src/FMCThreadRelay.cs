@@ -66,6 +66,7 @@ public class FMCThreadRelay : MonoBehaviour
 
         // With nothing enlisted yet, this monitor exits straight away; EnlistAndStartThread starts
         // a new one later.
+        _monitorRunning = true;
         _monitoringThread = new Thread(MonitorEnlistedThreads);
         _monitoringThread.Start();
     }
@@ -103,10 +104,13 @@ public class FMCThreadRelay : MonoBehaviour
         // Throws if _finishAction is null, after the thread is already enlisted.
         Debug.Log("Enlisted thread " + _thread.Name + " with the finishing action: " + _finishAction.ToString() + "()");
 
-        // Starts a new monitor only when the old one has stopped, so there is one monitor loop at
-        // a time.
-        if (_monitoringThread.ThreadState != ThreadState.Running)
+        // Starts a new monitor only when the old one has left its loop, so there is one monitor loop
+        // at a time; the monitor decides to leave under the same lock, so it cannot miss a thread
+        // enlisted as it leaves.
+        lock (_enlistedThreads)
+        if (!_monitorRunning)
         {
+            _monitorRunning = true;
             _monitoringThread = new Thread(MonitorEnlistedThreads);
             _monitoringThread.Start();
         }
@@ -117,8 +121,14 @@ public class FMCThreadRelay : MonoBehaviour
         Debug.Log("Started monitor thread...");
 
         // Busy-loops with no sleep until every enlisted thread has stopped or aborted.
-        while(_enlistedThreads.Count > 0)
+        while(true)
         {
+            lock (_enlistedThreads)
+            if (_enlistedThreads.Count == 0)
+            {
+                _monitorRunning = false;
+                break;
+            }
             Dictionary<Thread, Action> _enlistedThreadsCopy = new Dictionary<Thread, System.Action>();
             List<KeyValuePair<Thread, Action>> _threadsToBeRemoved = new List<KeyValuePair<Thread, Action>>();
 
@@ -186,6 +196,7 @@ public class FMCThreadRelay : MonoBehaviour
 
     private static Dictionary<Thread, Action> _enlistedThreads = new ();
     private static Thread _monitoringThread = null;
+    private static bool _monitorRunning = false;
 
     private static List<Action> _pendingActions_mainThread = new List<Action>(0);
 
