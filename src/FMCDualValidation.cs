@@ -34,6 +34,7 @@ public interface IFMCDataValidator {
 public class FMCDualValidation : MonoBehaviour, IFMCDataValidator {
     public static FMCDualValidation Instance;
     [SerializeField] private string[] awaitedInputs = new string[0];
+    private List<FMCProcessedinputGroup> awaitedGroups = new List<FMCProcessedinputGroup>();
     [SerializeField] private int awaitedInputIndex = 0;
     [SerializeField] private int maxInputCount = 1;
 
@@ -236,6 +237,7 @@ public class FMCDualValidation : MonoBehaviour, IFMCDataValidator {
                 // On success the input fills the current slot and the index wraps to 0 after the
                 // last slot.
                 awaitedInputs[awaitedInputIndex] = input;
+                if (!awaitedGroups.Contains(group)) awaitedGroups.Add(group);
                 awaitedInputIndex++;
                 if (awaitedInputIndex > maxInputCount-1) {
                     awaitedInputIndex = 0;
@@ -249,13 +251,13 @@ public class FMCDualValidation : MonoBehaviour, IFMCDataValidator {
                     Debug.Log(_processList);
                     //ConfirmInputsToFlightplan
                     FMCProcessedInformation _confirmedInfo = new FMCProcessedInformation();
-                    _confirmedInfo.fMCProcessedinputGroups = new FMCProcessedinputGroup[] {
-                        group
-                    };
+                    // Every group whose input is cached, in the order they came.
+                    _confirmedInfo.fMCProcessedinputGroups = awaitedGroups.ToArray();
 
                     this.ConfirmInputToFlightplan(_confirmedInfo);
                     // The fresh array holds nulls, as Awake leaves it.
                     awaitedInputs = new string[maxInputCount];
+                    awaitedGroups.Clear();
                 }
 
                 Debug.Log(DateTime.Now.ToString() + " Dual validator: END - input validation successful");
@@ -266,6 +268,7 @@ public class FMCDualValidation : MonoBehaviour, IFMCDataValidator {
                 for (int i = 0; i < awaitedInputs.Length; i++) {
                     awaitedInputs[i] = null;
                 }
+                awaitedGroups.Clear();
                 awaitedInputIndex = 0;
                 break; //group foreach
             }
