@@ -26,7 +26,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This uses UnityEngine.Object's overloaded equality, not plain reference equality. A
 			// destroyed object compares equal to null under this operator. The result is kept in a
 			// local only so the operator call stays in the compiled method body.
-			bool o = (bool)(arg0 == arg1);
+			bool o = arg0 == arg1;
 			// Building the invoker with concrete type arguments is the point of this line. It
 			// forces native code for StaticFunctionInvoker closed over two UnityEngine.Object
 			// parameters and a bool result. The MethodInfo is left as default because only the
@@ -51,7 +51,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Inequality is a separate static operator on UnityEngine.Object, so it needs its own
 			// reference even though it shares the invoker instantiation with equality. Under this
 			// operator, a destroyed object is not unequal to null.
-			bool o = (bool)(arg0 != arg1);
+			bool o = arg0 != arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -86,7 +86,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.UI.Scrollbar);
 			UnityEngine.Object arg1 = default(global::UnityEngine.UI.Scrollbar);
-			bool o = (bool)(arg0 == arg1);
+			bool o = arg0 == arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -98,7 +98,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.UI.Scrollbar);
 			UnityEngine.Object arg1 = default(global::UnityEngine.UI.Scrollbar);
-			bool o = (bool)(arg0 != arg1);
+			bool o = arg0 != arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -121,7 +121,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.UI.ScrollRect);
 			UnityEngine.Object arg1 = default(global::UnityEngine.UI.ScrollRect);
-			bool o = (bool)(arg0 == arg1);
+			bool o = arg0 == arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -133,7 +133,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.UI.ScrollRect);
 			UnityEngine.Object arg1 = default(global::UnityEngine.UI.ScrollRect);
-			bool o = (bool)(arg0 != arg1);
+			bool o = arg0 != arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -157,7 +157,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.UI.Selectable);
 			UnityEngine.Object arg1 = default(global::UnityEngine.UI.Selectable);
-			bool o = (bool)(arg0 == arg1);
+			bool o = arg0 == arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -169,7 +169,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.UI.Selectable);
 			UnityEngine.Object arg1 = default(global::UnityEngine.UI.Selectable);
-			bool o = (bool)(arg0 != arg1);
+			bool o = arg0 != arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -191,7 +191,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.UI.Slider);
 			UnityEngine.Object arg1 = default(global::UnityEngine.UI.Slider);
-			bool o = (bool)(arg0 == arg1);
+			bool o = arg0 == arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -203,7 +203,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.UI.Slider);
 			UnityEngine.Object arg1 = default(global::UnityEngine.UI.Slider);
-			bool o = (bool)(arg0 != arg1);
+			bool o = arg0 != arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -227,7 +227,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.UI.Text);
 			UnityEngine.Object arg1 = default(global::UnityEngine.UI.Text);
-			bool o = (bool)(arg0 == arg1);
+			bool o = arg0 == arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -239,7 +239,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.UI.Text);
 			UnityEngine.Object arg1 = default(global::UnityEngine.UI.Text);
-			bool o = (bool)(arg0 != arg1);
+			bool o = arg0 != arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -261,7 +261,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.UI.Toggle);
 			UnityEngine.Object arg1 = default(global::UnityEngine.UI.Toggle);
-			bool o = (bool)(arg0 == arg1);
+			bool o = arg0 == arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -273,7 +273,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.UI.Toggle);
 			UnityEngine.Object arg1 = default(global::UnityEngine.UI.Toggle);
-			bool o = (bool)(arg0 != arg1);
+			bool o = arg0 != arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -295,7 +295,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.UI.ToggleGroup);
 			UnityEngine.Object arg1 = default(global::UnityEngine.UI.ToggleGroup);
-			bool o = (bool)(arg0 == arg1);
+			bool o = arg0 == arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -307,7 +307,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.UI.ToggleGroup);
 			UnityEngine.Object arg1 = default(global::UnityEngine.UI.ToggleGroup);
-			bool o = (bool)(arg0 != arg1);
+			bool o = arg0 != arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -333,7 +333,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.UI.BaseMeshEffect);
 			UnityEngine.Object arg1 = default(global::UnityEngine.UI.BaseMeshEffect);
-			bool o = (bool)(arg0 == arg1);
+			bool o = arg0 == arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -345,7 +345,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.UI.BaseMeshEffect);
 			UnityEngine.Object arg1 = default(global::UnityEngine.UI.BaseMeshEffect);
-			bool o = (bool)(arg0 != arg1);
+			bool o = arg0 != arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -367,7 +367,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.UI.Outline);
 			UnityEngine.Object arg1 = default(global::UnityEngine.UI.Outline);
-			bool o = (bool)(arg0 == arg1);
+			bool o = arg0 == arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -379,7 +379,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.UI.Outline);
 			UnityEngine.Object arg1 = default(global::UnityEngine.UI.Outline);
-			bool o = (bool)(arg0 != arg1);
+			bool o = arg0 != arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -401,7 +401,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.UI.PositionAsUV1);
 			UnityEngine.Object arg1 = default(global::UnityEngine.UI.PositionAsUV1);
-			bool o = (bool)(arg0 == arg1);
+			bool o = arg0 == arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -413,7 +413,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.UI.PositionAsUV1);
 			UnityEngine.Object arg1 = default(global::UnityEngine.UI.PositionAsUV1);
-			bool o = (bool)(arg0 != arg1);
+			bool o = arg0 != arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -435,7 +435,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.UI.Shadow);
 			UnityEngine.Object arg1 = default(global::UnityEngine.UI.Shadow);
-			bool o = (bool)(arg0 == arg1);
+			bool o = arg0 == arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -447,7 +447,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.UI.Shadow);
 			UnityEngine.Object arg1 = default(global::UnityEngine.UI.Shadow);
-			bool o = (bool)(arg0 != arg1);
+			bool o = arg0 != arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -474,7 +474,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.UIElements.PanelEventHandler);
 			UnityEngine.Object arg1 = default(global::UnityEngine.UIElements.PanelEventHandler);
-			bool o = (bool)(arg0 == arg1);
+			bool o = arg0 == arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -486,7 +486,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.UIElements.PanelEventHandler);
 			UnityEngine.Object arg1 = default(global::UnityEngine.UIElements.PanelEventHandler);
-			bool o = (bool)(arg0 != arg1);
+			bool o = arg0 != arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -508,7 +508,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.UIElements.PanelRaycaster);
 			UnityEngine.Object arg1 = default(global::UnityEngine.UIElements.PanelRaycaster);
-			bool o = (bool)(arg0 == arg1);
+			bool o = arg0 == arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -520,7 +520,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.UIElements.PanelRaycaster);
 			UnityEngine.Object arg1 = default(global::UnityEngine.UIElements.PanelRaycaster);
-			bool o = (bool)(arg0 != arg1);
+			bool o = arg0 != arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -546,7 +546,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.EventSystems.EventSystem);
 			UnityEngine.Object arg1 = default(global::UnityEngine.EventSystems.EventSystem);
-			bool o = (bool)(arg0 == arg1);
+			bool o = arg0 == arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -558,7 +558,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.EventSystems.EventSystem);
 			UnityEngine.Object arg1 = default(global::UnityEngine.EventSystems.EventSystem);
-			bool o = (bool)(arg0 != arg1);
+			bool o = arg0 != arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -580,7 +580,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.EventSystems.EventTrigger);
 			UnityEngine.Object arg1 = default(global::UnityEngine.EventSystems.EventTrigger);
-			bool o = (bool)(arg0 == arg1);
+			bool o = arg0 == arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -592,7 +592,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.EventSystems.EventTrigger);
 			UnityEngine.Object arg1 = default(global::UnityEngine.EventSystems.EventTrigger);
-			bool o = (bool)(arg0 != arg1);
+			bool o = arg0 != arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -614,7 +614,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.EventSystems.BaseInput);
 			UnityEngine.Object arg1 = default(global::UnityEngine.EventSystems.BaseInput);
-			bool o = (bool)(arg0 == arg1);
+			bool o = arg0 == arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -626,7 +626,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.EventSystems.BaseInput);
 			UnityEngine.Object arg1 = default(global::UnityEngine.EventSystems.BaseInput);
-			bool o = (bool)(arg0 != arg1);
+			bool o = arg0 != arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -652,7 +652,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.EventSystems.BaseInputModule);
 			UnityEngine.Object arg1 = default(global::UnityEngine.EventSystems.BaseInputModule);
-			bool o = (bool)(arg0 == arg1);
+			bool o = arg0 == arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -664,7 +664,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.EventSystems.BaseInputModule);
 			UnityEngine.Object arg1 = default(global::UnityEngine.EventSystems.BaseInputModule);
-			bool o = (bool)(arg0 != arg1);
+			bool o = arg0 != arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -686,7 +686,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.EventSystems.PointerInputModule);
 			UnityEngine.Object arg1 = default(global::UnityEngine.EventSystems.PointerInputModule);
-			bool o = (bool)(arg0 == arg1);
+			bool o = arg0 == arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
@@ -698,7 +698,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(global::UnityEngine.EventSystems.PointerInputModule);
 			UnityEngine.Object arg1 = default(global::UnityEngine.EventSystems.PointerInputModule);
-			bool o = (bool)(arg0 != arg1);
+			bool o = arg0 != arg1;
 			var invoker_o = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(global::System.Reflection.MethodInfo));
 			invoker_o.Invoke(null, arg0, arg1);
 
