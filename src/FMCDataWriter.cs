@@ -28,7 +28,7 @@ public class FMCDataWriter : MonoBehaviour, IFMCQuerier {
         FMCLRButton.FmcFunc _INPUT_CHANNEL = _input.GetFMCChannel();
         // Holds the flight plan as a querier so query results return to it rather than to this
         // writer.
-        IFMCQuerier _ = FMCFlightplan.instance;
+        IFMCQuerier _querier = FMCFlightplan.instance;
         switch (_INPUT_CHANNEL) {
             case FMCLRButton.FmcFunc.Set_Departure_Arrival:
                 // Departure and arrival are only sent for verification; the flight plan applies
@@ -107,7 +107,7 @@ public class FMCDataWriter : MonoBehaviour, IFMCQuerier {
                     // Built but never sent; the co-route is checked locally against the stored
                     // airports instead of the database.
                     var airportSearch = new FMCQueryRequest(
-                        _,
+                        _querier,
                         qr,
                         _incomingContent
                     );
@@ -227,7 +227,7 @@ public class FMCDataWriter : MonoBehaviour, IFMCQuerier {
             case FMCLRButton.FmcFunc.Set_Runway: {
                     var _result = FMCScreenRenderer.Instance.GetKeypadText();
                     Debug.Log("Runway verification request sent for: " + _result);
-                    FMCQueryRequest _request = new FMCQueryRequest(_, FMCQuerySettings.GetDepRunwayVerifySettings(FMCLRButton.FmcFunc.Set_Runway), new string[] { _result }); 
+                    FMCQueryRequest _request = new FMCQueryRequest(_querier, FMCQuerySettings.GetDepRunwayVerifySettings(FMCLRButton.FmcFunc.Set_Runway), new string[] { _result }); 
                     AirportsDB.Instance.VerifyData(_request); }
                 break;
             case FMCLRButton.FmcFunc.Set_DEP_SID: {

@@ -64,10 +64,10 @@ public class FMCFlightplan : MonoBehaviour, IFMCQuerier
     }
 
     void ApplyDepartureArrival(FMCQueryResult result) {
-        FMCLRButton.FmcFunc _ = result._requestForThisResult.settings.channel;
-        FMCQuerySettings.QueryType __ = result._requestForThisResult.settings._queryType;
-        if (_ == FMCLRButton.FmcFunc.Set_Departure_Arrival) {
-            if (__ == FMCQuerySettings.QueryType.Airport) {
+        FMCLRButton.FmcFunc _channel = result._requestForThisResult.settings.channel;
+        FMCQuerySettings.QueryType _queryType = result._requestForThisResult.settings._queryType;
+        if (_channel == FMCLRButton.FmcFunc.Set_Departure_Arrival) {
+            if (_queryType == FMCQuerySettings.QueryType.Airport) {
                 AirportJSON[] results = result._JSdataset as AirportJSON[];
                 // Needs at least two results in request order, departure first and then arrival;
                 // with fewer the entry fails as an unknown airport does.
@@ -89,7 +89,7 @@ public class FMCFlightplan : MonoBehaviour, IFMCQuerier
                     GlobalFlightData.Instance._flightplanProfile._alternateAirport = null;
                 }
 
-                FMCScreenUIElement _query_ui_that_represents_input_data = FMCScreenRenderer.GetUIReader(_);
+                FMCScreenUIElement _query_ui_that_represents_input_data = FMCScreenRenderer.GetUIReader(_channel);
                 // The line shows the keypad text as typed, not the database identifiers.
                 _query_ui_that_represents_input_data.SetSubText(FMCScreenRenderer.Instance.GetKeypadText());
                 FMCScreenRenderer.Instance.ClearKeypad();
