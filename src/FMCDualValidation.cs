@@ -226,9 +226,9 @@ public class FMCDualValidation : MonoBehaviour, IFMCDataValidator {
                     string[] prevInputs = (lastSubmissionPendingProcess.fMCProcessedinputGroups[0].processedInputs[0]._ProcessedFragment.FMCScreenUIElement.subInputHistory).ToArray();
                     // Restores the entry before the last in the line's sub-input history; it needs
                     // at least two entries.
-                    string _indexOffsetDecimalMatch = prevInputs[prevInputs.Length - 2];
+                    string _restoredSubText = prevInputs[prevInputs.Length - 2];
 
-                    lastSubmissionPendingProcess.fMCProcessedinputGroups[0].processedInputs[0]._ProcessedFragment.FMCScreenUIElement.SetSubText(_indexOffsetDecimalMatch);
+                    lastSubmissionPendingProcess.fMCProcessedinputGroups[0].processedInputs[0]._ProcessedFragment.FMCScreenUIElement.SetSubText(_restoredSubText);
                     FMCScreenRenderer.Instance.SetKeypad("NOT IN DATABASE.");
                     Debug.Log(DateTime.Now.ToString() + " Dual validator: END - input validation failure");
                     break;

@@ -99,12 +99,12 @@ public class UIPilotCursor : UIFollowMouse
     protected virtual void OffGridAlphaUpdate()
     {
         // Check to see whether the mouse is off the game window
-        bool x = GetMousePos2D().x > _maxPos_screen.x; 
-        bool y = GetMousePos2D().y > _maxPos_screen.y; 
-        bool z = GetMousePos2D().x < _minPos_screen.x;
-        bool w = GetMousePos2D().y < _minPos_screen.y;
+        bool rightOfBounds = GetMousePos2D().x > _maxPos_screen.x; 
+        bool aboveBounds = GetMousePos2D().y > _maxPos_screen.y; 
+        bool leftOfBounds = GetMousePos2D().x < _minPos_screen.x;
+        bool belowBounds = GetMousePos2D().y < _minPos_screen.y;
 
-        bool isOffGrid = x || y || z || w;
+        bool isOffGrid = rightOfBounds || aboveBounds || leftOfBounds || belowBounds;
         isOffGrid &= !FMCCameraFocus.GetFMCFocused();
 
         // And set a low alpha
