@@ -12,8 +12,8 @@ public static class FMCStringUtility
         Debug.Log("String utility STARTED sorting ICAOs from " + _longString + "...");
 
         // An empty string passes this check and returns true with an empty array.
-        float f = _longString.Length % 4;
-        if (f != 0)
+        int remainder = _longString.Length % 4;
+        if (remainder != 0)
         {
            Debug.LogError("Queried long string does not contain 1 or more valid ICAO codes.");
            returnArr = null;
@@ -23,15 +23,13 @@ public static class FMCStringUtility
         int entryLen = _longString.Length / 4;
         List<string> sortingArr = new List<string>();
         int sortingIndex = 0;
-        int c = _longString.Length / 4;
-        int z = 0;
 
         string _cacheICAO = "";
         // The inner loop ends early on the count check, so each code is still added only once even
         // though the outer loop repeats.
-        for (int i = 0; i < c; i++)
+        for (int i = 0; i < entryLen; i++)
         {
-            for (int j = 4 * z; j < _longString.Length; j++)
+            for (int j = 4 * i; j < _longString.Length; j++)
             {
                 if (sortingArr.Count == entryLen)
                 {
@@ -52,7 +50,6 @@ public static class FMCStringUtility
                     sortingIndex++;
                 }
             }
-            z++;
         }
         Debug.Log("String utility FINISHED sorting ICAOs from " + _longString + "...");
         returnArr = sortingArr.ToArray();
