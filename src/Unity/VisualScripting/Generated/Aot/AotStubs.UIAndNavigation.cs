@@ -1,6 +1,5 @@
 using JetBrains.Annotations;
 using System;
-using System.Reflection;
 using UnityEngine;
 using UnityEngine.Scripting;
 using Object = UnityEngine.Object;
@@ -32,9 +31,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// the bool result last. The MethodInfo can stay null because only the construction has
 			// to appear in code. Both Invoke overloads below are named, the one taking operands
 			// and the one taking only a target, so each is compiled for this instantiation.
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)val, (object)val2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, val, val2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -51,9 +50,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The unary shape has one operand followed by the bool result, so this is a different
 			// closed type from the two-operand invoker. Both Invoke overloads are named for it, as
 			// in the binary stubs.
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)starter);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, starter);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -69,9 +68,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool flag = starter == starter2;
 			// Every stub names its instantiation again, so it still stands on its own if any other
 			// stub is removed.
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)starter, (object)starter2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, starter, starter2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -84,9 +83,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object starter = null;
 			Object starter2 = null;
 			bool flag = starter != starter2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)starter, (object)starter2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, starter, starter2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -97,9 +96,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object uIRotateImage = null;
 			bool flag = (bool)uIRotateImage;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)uIRotateImage);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, uIRotateImage);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -111,9 +110,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object uIRotateImage = null;
 			Object uIRotateImage2 = null;
 			bool flag = uIRotateImage == uIRotateImage2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)uIRotateImage, (object)uIRotateImage2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, uIRotateImage, uIRotateImage2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -125,9 +124,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object uIRotateImage = null;
 			Object uIRotateImage2 = null;
 			bool flag = uIRotateImage != uIRotateImage2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)uIRotateImage, (object)uIRotateImage2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, uIRotateImage, uIRotateImage2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -139,9 +138,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object inputManager = null;
 			bool flag = (bool)inputManager;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)inputManager);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, inputManager);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -153,9 +152,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object inputManager = null;
 			Object inputManager2 = null;
 			bool flag = inputManager == inputManager2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)inputManager, (object)inputManager2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, inputManager, inputManager2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -167,9 +166,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object inputManager = null;
 			Object inputManager2 = null;
 			bool flag = inputManager != inputManager2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)inputManager, (object)inputManager2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, inputManager, inputManager2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -180,9 +179,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object uIFollowMouse = null;
 			bool flag = (bool)uIFollowMouse;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)uIFollowMouse);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, uIFollowMouse);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -194,9 +193,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object uIFollowMouse = null;
 			Object uIFollowMouse2 = null;
 			bool flag = uIFollowMouse == uIFollowMouse2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)uIFollowMouse, (object)uIFollowMouse2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, uIFollowMouse, uIFollowMouse2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -208,9 +207,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object uIFollowMouse = null;
 			Object uIFollowMouse2 = null;
 			bool flag = uIFollowMouse != uIFollowMouse2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)uIFollowMouse, (object)uIFollowMouse2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, uIFollowMouse, uIFollowMouse2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -221,9 +220,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object uIInputMapping = null;
 			bool flag = (bool)uIInputMapping;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)uIInputMapping);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, uIInputMapping);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -235,9 +234,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object uIInputMapping = null;
 			Object uIInputMapping2 = null;
 			bool flag = uIInputMapping == uIInputMapping2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)uIInputMapping, (object)uIInputMapping2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, uIInputMapping, uIInputMapping2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -249,9 +248,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object uIInputMapping = null;
 			Object uIInputMapping2 = null;
 			bool flag = uIInputMapping != uIInputMapping2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)uIInputMapping, (object)uIInputMapping2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, uIInputMapping, uIInputMapping2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -262,9 +261,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object uIPilotCursor = null;
 			bool flag = (bool)uIPilotCursor;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)uIPilotCursor);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, uIPilotCursor);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -276,9 +275,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object uIPilotCursor = null;
 			Object uIPilotCursor2 = null;
 			bool flag = uIPilotCursor == uIPilotCursor2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)uIPilotCursor, (object)uIPilotCursor2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, uIPilotCursor, uIPilotCursor2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -290,9 +289,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object uIPilotCursor = null;
 			Object uIPilotCursor2 = null;
 			bool flag = uIPilotCursor != uIPilotCursor2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)uIPilotCursor, (object)uIPilotCursor2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, uIPilotCursor, uIPilotCursor2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -303,9 +302,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object airportSearchUI = null;
 			bool flag = (bool)airportSearchUI;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)airportSearchUI);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, airportSearchUI);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -317,9 +316,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object airportSearchUI = null;
 			Object airportSearchUI2 = null;
 			bool flag = airportSearchUI == airportSearchUI2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)airportSearchUI, (object)airportSearchUI2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, airportSearchUI, airportSearchUI2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -331,9 +330,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object airportSearchUI = null;
 			Object airportSearchUI2 = null;
 			bool flag = airportSearchUI != airportSearchUI2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)airportSearchUI, (object)airportSearchUI2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, airportSearchUI, airportSearchUI2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -344,9 +343,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object airportsDB = null;
 			bool flag = (bool)airportsDB;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)airportsDB);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, airportsDB);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -358,9 +357,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object airportsDB = null;
 			Object airportsDB2 = null;
 			bool flag = airportsDB == airportsDB2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)airportsDB, (object)airportsDB2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, airportsDB, airportsDB2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -372,9 +371,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object airportsDB = null;
 			Object airportsDB2 = null;
 			bool flag = airportsDB != airportsDB2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)airportsDB, (object)airportsDB2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, airportsDB, airportsDB2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -385,9 +384,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object airportsRegionDB = null;
 			bool flag = (bool)airportsRegionDB;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)airportsRegionDB);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, airportsRegionDB);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -399,9 +398,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object airportsRegionDB = null;
 			Object airportsRegionDB2 = null;
 			bool flag = airportsRegionDB == airportsRegionDB2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)airportsRegionDB, (object)airportsRegionDB2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, airportsRegionDB, airportsRegionDB2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -413,9 +412,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object airportsRegionDB = null;
 			Object airportsRegionDB2 = null;
 			bool flag = airportsRegionDB != airportsRegionDB2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)airportsRegionDB, (object)airportsRegionDB2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, airportsRegionDB, airportsRegionDB2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -427,9 +426,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object navaidJson = null;
 			bool flag = (bool)navaidJson;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)navaidJson);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, navaidJson);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -441,9 +440,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object navaidJson = null;
 			Object navaidJson2 = null;
 			bool flag = navaidJson == navaidJson2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)navaidJson, (object)navaidJson2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, navaidJson, navaidJson2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -455,9 +454,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object navaidJson = null;
 			Object navaidJson2 = null;
 			bool flag = navaidJson != navaidJson2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)navaidJson, (object)navaidJson2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, navaidJson, navaidJson2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -468,9 +467,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object navaidsDB = null;
 			bool flag = (bool)navaidsDB;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)navaidsDB);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, navaidsDB);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -482,9 +481,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object navaidsDB = null;
 			Object navaidsDB2 = null;
 			bool flag = navaidsDB == navaidsDB2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)navaidsDB, (object)navaidsDB2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, navaidsDB, navaidsDB2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -496,9 +495,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object navaidsDB = null;
 			Object navaidsDB2 = null;
 			bool flag = navaidsDB != navaidsDB2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)navaidsDB, (object)navaidsDB2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, navaidsDB, navaidsDB2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -509,9 +508,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object navigationCenter = null;
 			bool flag = (bool)navigationCenter;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)navigationCenter);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, navigationCenter);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -523,9 +522,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object navigationCenter = null;
 			Object navigationCenter2 = null;
 			bool flag = navigationCenter == navigationCenter2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)navigationCenter, (object)navigationCenter2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, navigationCenter, navigationCenter2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -537,9 +536,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object navigationCenter = null;
 			Object navigationCenter2 = null;
 			bool flag = navigationCenter != navigationCenter2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)navigationCenter, (object)navigationCenter2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, navigationCenter, navigationCenter2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -550,9 +549,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object pFDAttitude = null;
 			bool flag = (bool)pFDAttitude;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)pFDAttitude);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, pFDAttitude);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -564,9 +563,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object pFDAttitude = null;
 			Object pFDAttitude2 = null;
 			bool flag = pFDAttitude == pFDAttitude2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)pFDAttitude, (object)pFDAttitude2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, pFDAttitude, pFDAttitude2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -578,9 +577,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object pFDAttitude = null;
 			Object pFDAttitude2 = null;
 			bool flag = pFDAttitude != pFDAttitude2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)pFDAttitude, (object)pFDAttitude2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, pFDAttitude, pFDAttitude2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -591,9 +590,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object uIQuickbarAudioButton = null;
 			bool flag = (bool)uIQuickbarAudioButton;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)uIQuickbarAudioButton);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, uIQuickbarAudioButton);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -605,9 +604,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object uIQuickbarAudioButton = null;
 			Object uIQuickbarAudioButton2 = null;
 			bool flag = uIQuickbarAudioButton == uIQuickbarAudioButton2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)uIQuickbarAudioButton, (object)uIQuickbarAudioButton2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, uIQuickbarAudioButton, uIQuickbarAudioButton2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -619,9 +618,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object uIQuickbarAudioButton = null;
 			Object uIQuickbarAudioButton2 = null;
 			bool flag = uIQuickbarAudioButton != uIQuickbarAudioButton2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)uIQuickbarAudioButton, (object)uIQuickbarAudioButton2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, uIQuickbarAudioButton, uIQuickbarAudioButton2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -632,9 +631,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object uIQuickbarButton = null;
 			bool flag = (bool)uIQuickbarButton;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)uIQuickbarButton);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, uIQuickbarButton);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -646,9 +645,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object uIQuickbarButton = null;
 			Object uIQuickbarButton2 = null;
 			bool flag = uIQuickbarButton == uIQuickbarButton2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)uIQuickbarButton, (object)uIQuickbarButton2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, uIQuickbarButton, uIQuickbarButton2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -660,9 +659,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object uIQuickbarButton = null;
 			Object uIQuickbarButton2 = null;
 			bool flag = uIQuickbarButton != uIQuickbarButton2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)uIQuickbarButton, (object)uIQuickbarButton2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, uIQuickbarButton, uIQuickbarButton2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -673,9 +672,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object uIQuickbarPilotHandButton = null;
 			bool flag = (bool)uIQuickbarPilotHandButton;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)uIQuickbarPilotHandButton);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, uIQuickbarPilotHandButton);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -687,9 +686,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object uIQuickbarPilotHandButton = null;
 			Object uIQuickbarPilotHandButton2 = null;
 			bool flag = uIQuickbarPilotHandButton == uIQuickbarPilotHandButton2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)uIQuickbarPilotHandButton, (object)uIQuickbarPilotHandButton2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, uIQuickbarPilotHandButton, uIQuickbarPilotHandButton2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -701,9 +700,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object uIQuickbarPilotHandButton = null;
 			Object uIQuickbarPilotHandButton2 = null;
 			bool flag = uIQuickbarPilotHandButton != uIQuickbarPilotHandButton2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)uIQuickbarPilotHandButton, (object)uIQuickbarPilotHandButton2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, uIQuickbarPilotHandButton, uIQuickbarPilotHandButton2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -714,9 +713,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object uIQuickbarStartButton = null;
 			bool flag = (bool)uIQuickbarStartButton;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)uIQuickbarStartButton);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, uIQuickbarStartButton);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -728,9 +727,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object uIQuickbarStartButton = null;
 			Object uIQuickbarStartButton2 = null;
 			bool flag = uIQuickbarStartButton == uIQuickbarStartButton2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)uIQuickbarStartButton, (object)uIQuickbarStartButton2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, uIQuickbarStartButton, uIQuickbarStartButton2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -742,9 +741,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object uIQuickbarStartButton = null;
 			Object uIQuickbarStartButton2 = null;
 			bool flag = uIQuickbarStartButton != uIQuickbarStartButton2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)uIQuickbarStartButton, (object)uIQuickbarStartButton2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, uIQuickbarStartButton, uIQuickbarStartButton2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -755,9 +754,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object fMCHintsCanvasManager = null;
 			bool flag = (bool)fMCHintsCanvasManager;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)fMCHintsCanvasManager);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, fMCHintsCanvasManager);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -769,9 +768,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object fMCHintsCanvasManager = null;
 			Object fMCHintsCanvasManager2 = null;
 			bool flag = fMCHintsCanvasManager == fMCHintsCanvasManager2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)fMCHintsCanvasManager, (object)fMCHintsCanvasManager2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, fMCHintsCanvasManager, fMCHintsCanvasManager2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -783,9 +782,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object fMCHintsCanvasManager = null;
 			Object fMCHintsCanvasManager2 = null;
 			bool flag = fMCHintsCanvasManager != fMCHintsCanvasManager2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)fMCHintsCanvasManager, (object)fMCHintsCanvasManager2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, fMCHintsCanvasManager, fMCHintsCanvasManager2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -796,9 +795,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object exitPromptUI = null;
 			bool flag = (bool)exitPromptUI;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)exitPromptUI);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, exitPromptUI);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -810,9 +809,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object exitPromptUI = null;
 			Object exitPromptUI2 = null;
 			bool flag = exitPromptUI == exitPromptUI2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)exitPromptUI, (object)exitPromptUI2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, exitPromptUI, exitPromptUI2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -824,9 +823,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object exitPromptUI = null;
 			Object exitPromptUI2 = null;
 			bool flag = exitPromptUI != exitPromptUI2;
-			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)exitPromptUI, (object)exitPromptUI2);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, exitPromptUI, exitPromptUI2);
+			staticFunctionInvoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -838,9 +837,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object fMCUIButton = null;
 			bool flag = (bool)fMCUIButton;
-			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null, (object)fMCUIButton);
-			((InvokerBase)staticFunctionInvoker).Invoke((object)null);
+			StaticFunctionInvoker<Object, bool> staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+			staticFunctionInvoker.Invoke(null, fMCUIButton);
+			staticFunctionInvoker.Invoke(null);
 		}
 	}
 }
