@@ -10,10 +10,10 @@ public class FMCEventManager : MonoBehaviour {
     public static event Action<string, string> OnInputDepartureArrivalAirports;
 
     /// <summary>
-    /// Raises the event with x as departure and y as arrival; does nothing with no subscribers.
+    /// Raises the event with the departure and the arrival; does nothing with no subscribers.
     /// </summary>
-    public static void CallOnInputDepartureArrivalAirports(string x, string y) {
+    public static void CallOnInputDepartureArrivalAirports(string departure, string arrival) {
         //INPUT Dep and Arr airport.
-        OnInputDepartureArrivalAirports?.Invoke(x, y);
+        OnInputDepartureArrivalAirports?.Invoke(departure, arrival);
     }
 }

@@ -144,12 +144,12 @@ public class FMCStarter : MonoBehaviour
     }
 
     /// <summary>
-    /// Does nothing when x is false; when true it enables the main canvas first, then raises
+    /// Does nothing unless caching is complete; then it enables the main canvas first, then raises
     /// OnFMCReady.
     /// </summary>
-    protected virtual void SkipLaunchScreen(bool x)
+    protected virtual void SkipLaunchScreen(bool cachingComplete)
     {
-        if (x)
+        if (cachingComplete)
         {
             loadingText.text = "Starting FMC...";
 
